@@ -1,0 +1,10 @@
+namespace CommLayerInterface
+{
+    public enum InterfaceConnectionStatus
+    {
+        Disconnected,
+        Initializing,
+        Connected,
+        FirmwareMismatch
+    }
+}

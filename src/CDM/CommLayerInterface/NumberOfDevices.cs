@@ -1,0 +1,9 @@
+namespace CommLayerInterface
+{
+    public enum NumberOfDevices
+    {
+        None,
+        ExactlyOne,
+        Multiple
+    }
+}

@@ -1,0 +1,11 @@
+namespace CommLayerInterface
+{
+    public enum SettingsType
+    {
+        String,
+        Bool,
+        Folder,
+        List,
+        Int
+    }
+}

@@ -1,0 +1,9 @@
+namespace CommLayerInterface
+{
+    public enum Status
+    {
+        Success,
+        Failure,
+        Abort
+    }
+}

@@ -1,0 +1,11 @@
+namespace CommLayerInterface
+{
+    public enum StatusResultValue
+    {
+        Success,
+        Failed,
+        TimeOut,
+        NoData,
+        Mismatch
+    }
+}

@@ -1,0 +1,23 @@
+namespace CommLayerInterface
+{
+    using System.Data;
+
+    /// <summary> The commands. </summary>
+    public partial class Commands
+    {
+        /// <summary>
+        /// Gets or sets the commands table.
+        /// </summary>
+        public DataTable CommandsTable { get; set; }
+
+        /// <summary>
+        /// Gets or sets the light control.
+        /// </summary>
+        public LightControl LightControl { get; set; }
+
+        /// <summary>
+        /// Gets or sets the control device.
+        /// </summary>
+        public ControlDevice ControlDevice { get; set; }
+    }
+}
