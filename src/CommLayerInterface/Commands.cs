@@ -5,6 +5,18 @@ namespace CommLayerInterface
     /// <summary> The commands. </summary>
     public partial class Commands
     {
+        /// <summary> Initializes a new instance of the <see cref="Commands"/> class. </summary>
+        public Commands()
+        {
+        }
+
+        /// <summary> Initializes a new instance of the <see cref="Commands"/> class. </summary>
+        /// <param name="commandsTable"> The commands table. </param>
+        public Commands(DataTable commandsTable)
+        {
+            this.CommandsTable = commandsTable;
+        }
+
         /// <summary>
         /// Gets or sets the commands table.
         /// </summary>

@@ -12,8 +12,8 @@ namespace CommLayerInterface
         /// Initializes a new instance of the <see cref="CommissioningResultEventArgs"/> class.
         /// </summary>
         /// <param name="commissionedDevices">The commissionedDevices<see cref="List{byte}"/>.</param>
-        /// <param name="resultStatus">The resultStatus<see cref="CommissioningStatus"/>.</param>
-        public CommissioningResultEventArgs(List<byte> commissionedDevices, CommissioningStatus resultStatus)
+        /// <param name="resultStatus">The resultStatus<see cref="Status"/>.</param>
+        public CommissioningResultEventArgs(List<byte> commissionedDevices, Status resultStatus)
         {
             this.CommissionedDevices = commissionedDevices;
             this.ResultStatus = resultStatus;
@@ -27,7 +27,7 @@ namespace CommLayerInterface
         /// <summary>
         /// Gets the ResultStatus.
         /// </summary>
-        public CommissioningStatus ResultStatus { get; }
+        public Status ResultStatus { get; }
     }
 
     /// <summary>

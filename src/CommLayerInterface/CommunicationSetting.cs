@@ -116,6 +116,28 @@ namespace CommLayerInterface
         public ItemValue[] Values { get; set; }
 
         /// <summary>
+        /// Indicates whether the current object is equal to another object of the same
+        /// type.
+        /// </summary>
+        /// <param name="other"> An object to compare with this object. </param>
+        /// <returns> true if the current object is equal to the <paramref name="other"/> parameter; otherwise, false. </returns>
+        public bool Equals(SettingsGroup other)
+        {
+            if (other == null)
+            {
+                return false;
+            }
+
+            if (ReferenceEquals(this, other))
+            {
+                return true;
+            }
+
+            return Name == other.Name
+                   && (Values == other.Values || (Values != null && other.Values != null && Values.SequenceEqual(other.Values)));
+        }
+
+        /// <summary>
         /// Determines whether the specified <see cref="object"/> is equal to this instance.
         /// </summary>
         /// <param name="obj">The <see cref="object"/> to compare with this instance.</param>

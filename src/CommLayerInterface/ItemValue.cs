@@ -1,6 +1,7 @@
 namespace CommLayerInterface
 {
     using System;
+    using System.Linq;
     using System.Xml.Serialization;
 
     using Utility;
@@ -99,6 +100,34 @@ namespace CommLayerInterface
                     this.Items = value;
                 }
             }
+        }
+
+        /// <summary>
+        /// Indicates whether the current object is equal to another object of the same
+        /// type.
+        /// </summary>
+        /// <param name="other"> An object to compare with this object. </param>
+        /// <returns> true if the current object is equal to the <paramref name="other"/> parameter; otherwise, false. </returns>
+        public bool Equals(ItemValue other)
+        {
+            if (other == null)
+            {
+                return false;
+            }
+
+            if (ReferenceEquals(this, other))
+            {
+                return true;
+            }
+
+            return this.Name == other.Name
+                   && this.Value == other.Value
+                   && this.ItemType == other.ItemType
+                   && Equals(this.ChosenValue, other.ChosenValue)
+                   && (this.Items == other.Items || (this.Items != null && other.Items != null && this.Items.SequenceEqual(other.Items)))
+                   && this.MaxValue == other.MaxValue
+                   && this.MinValue == other.MinValue
+                   && this.IsValid == other.IsValid;
         }
 
         /// <summary>

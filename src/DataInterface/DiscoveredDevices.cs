@@ -15,6 +15,6 @@ namespace CommLayerInterface
             UncommissionedDevices = uncommissionedDevices;
         }
 
-        public static DiscoveredDevices None => new DiscoveredDevices(new Dictionary<byte, NumberOfDevices>(), NumberOfDevices.Zero);
+        public static DiscoveredDevices None => new DiscoveredDevices(new Dictionary<byte, NumberOfDevices>(), NumberOfDevices.None);
     }
 }

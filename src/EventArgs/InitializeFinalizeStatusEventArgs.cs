@@ -6,7 +6,7 @@ namespace CommLayerInterface
     {
         private StatusResultValue _statusResult;
 
-        public InitializeFinalizeStatusEventArgs(StatusResultValue result, List<ushort> memorybankIds, bool cancelled = false) : base(result.Equals(StatusResultValue.Successful), cancelled: cancelled)
+        public InitializeFinalizeStatusEventArgs(StatusResultValue result, List<ushort> memorybankIds, bool cancelled = false) : base(result.Equals(StatusResultValue.Success), cancelled: cancelled)
         {
             this.StatusResult = result;
             MemoryBankIds = memorybankIds;
@@ -18,7 +18,7 @@ namespace CommLayerInterface
             set
             {
                 this._statusResult = value;
-                this.Result = value.Equals(StatusResultValue.Successful);
+                this.Result = value.Equals(StatusResultValue.Success);
             }
         }
 

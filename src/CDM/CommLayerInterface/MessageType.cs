@@ -12,6 +12,15 @@ namespace CommLayerInterface
         GetAddrCmd,
         Info,
         Unknown,
-        Control
+        Control,
+        ReadChannelImmediate,
+        ScheduledReadChannel,
+        ReadLogging,
+        ScheduledReadLogging,
+        DaliCommand,
+        DaliScheduledCommand,
+        CommandConfig,
+        TransmitConfig,
+        FeatureTest
     }
 }

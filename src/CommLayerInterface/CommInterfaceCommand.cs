@@ -2,7 +2,7 @@ using System;
 
 namespace CommLayerInterface
 {
-    public class SniffingDataEventArgs : EventArgs
+    public class CommInterfaceCommand : EventArgs
     {
         public string TimeStamp { get; set; }
         public string Data { get; set; }

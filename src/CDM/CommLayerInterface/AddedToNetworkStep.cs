@@ -1,0 +1,9 @@
+namespace CommLayerInterface
+{
+    /// <summary>
+    /// Step of the added to network process.
+    /// </summary>
+    public enum AddedToNetworkStep
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace NetworkLayout
+{
+    /// <summary>
+    /// Identifier of the device info.
+    /// </summary>
+    public enum DeviceInfo
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace NetworkLayout
+{
+    /// <summary>
+    /// The type of a group.
+    /// </summary>
+    public enum GroupType
+    {
+    }
+}
