@@ -1,6 +1,7 @@
 namespace CommLayerInterface
 {
     using System;
+    using System.Linq;
 
     using NetworkLayout;
 
@@ -98,7 +99,7 @@ namespace CommLayerInterface
             bool eq = true;
             eq &= Type == m.Type;
             eq &= Node.Address == m.Node.Address;
-            eq &= Equals(Cmd, m.Cmd);
+            eq &= Cmd == m.Cmd || (Cmd != null && m.Cmd != null && Cmd.SequenceEqual(m.Cmd));
             eq &= Addr == m.Addr;
             eq &= DC == m.DC;
             return eq;

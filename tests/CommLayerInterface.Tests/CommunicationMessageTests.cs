@@ -36,7 +36,7 @@ namespace CommLayerInterface.Tests
         }
 
         [Fact]
-        public void Equals_ComparesTypeNodeAddressAddrAndDc()
+        public void Equals_ComparesTypeNodeAddressCmdAddrAndDc()
         {
             var message = Message(MessageType.GetCommand);
             Assert.True(message.Equals(Message(MessageType.GetCommand)));
@@ -44,6 +44,13 @@ namespace CommLayerInterface.Tests
             Assert.False(message.Equals(Message(MessageType.GetCommand, address: 9)));
             Assert.False(message.Equals(Message(MessageType.GetCommand, addr: 9)));
             Assert.False(message.Equals(Message(MessageType.GetCommand, dc: 9)));
+
+            message.Cmd = new[] { 1, 2 };
+            var other = Message(MessageType.GetCommand);
+            other.Cmd = new[] { 1, 2 };
+            Assert.True(message.Equals(other));
+            other.Cmd = new[] { 1, 3 };
+            Assert.False(message.Equals(other));
         }
     }
 }
