@@ -83,10 +83,9 @@ namespace CommLayerInterface
         {
             get
             {
-                var list = this.ChosenValue != null
-                               ? new[] { this.ChosenValue }
-                               : this.Items;
-                return list;
+                return this.ChosenValue != null
+                           ? new[] { this.ChosenValue }
+                           : this.Items;
             }
 
             set
